@@ -285,10 +285,8 @@ namespace CXDisplay
 					{
 						for (int dev = 0; dev < FoundDevices.Count; dev++)
 						{
-							// Compares references, not serial numbers. The device is re-selected
-							// only if ListDevices hands back the same object; otherwise the
-							// selection stays on index 0.
-							if (FoundDevices[dev] == selDevice)
+							// Compares serial numbers: every search hands back new device objects.
+							if (FoundDevices[dev].SerialNumber == selDevice.SerialNumber)
 							{
 								listDevices.SelectedIndex = dev;
 								break;
@@ -313,10 +311,7 @@ namespace CXDisplay
 			if (listDevices.SelectedIndex < 0)
 				return null;
 
-			// Guards the upper end only loosely: an index equal to FoundDevices.Count passes this
-			// check. UpdateDeviceList keeps the list items and FoundDevices filled from the same
-			// loop, so the index stays in range.
-			if (listDevices.SelectedIndex > FoundDevices.Count)
+			if (listDevices.SelectedIndex >= FoundDevices.Count)
 				return null;
 
 			return FoundDevices[listDevices.SelectedIndex];
