@@ -160,17 +160,15 @@ namespace CXDisplay
 
 					/* Get the device configuration and device name
 					 */
-					infoForm.DevConfig = ((CXCom)cx).GetDeviceConfiguration();
-					// The object is cast to CXCom and CXBaseCom for separate calls, so CXFactory
-					// must derive from both types for these casts to succeed.
-					infoForm.DevDevice = ((CXBaseCom)cx).ConnectedDevice;
-					infoForm.DevId = ((CXBaseCom)cx).Identify();
+					infoForm.DevConfig = cx.GetDeviceConfiguration();
+					infoForm.DevDevice = cx.ConnectedDevice;
+					infoForm.DevId = cx.Identify();
 					infoForm.DevInfo = cx.GetDeviceInfo();
-					infoForm.DevManInfo = ((CXCom)cx).GetManufactureInfo();
-					infoForm.DevSensorInfo = ((CXCom)cx).GetSensorInformation();
-					infoForm.DevStatus = ((CXCom)cx).GetDeviceStatus();
+					infoForm.DevManInfo = cx.GetManufactureInfo();
+					infoForm.DevSensorInfo = cx.GetSensorInformation();
+					infoForm.DevStatus = cx.GetDeviceStatus();
 					infoForm.DevCalibration = cx.GetCalibration();
-					((CXBaseCom)cx).Disconnect();
+					cx.Disconnect();
 
 					infoForm.ShowDialog(this);
 				}
@@ -183,7 +181,7 @@ namespace CXDisplay
 				}
 				finally
 				{
-					try { ((CXBaseCom)cx).Disconnect(); }
+					try { cx.Disconnect(); }
 					catch (Exception) { }
 				}
 			}
